@@ -1,9 +1,11 @@
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+
 namespace UI {
 
     /// <summary>
     /// The object context for the ChronoZoom Entity Framework model.
     /// </summary>
-    public class ChronoZoomEntities : global::System.Data.Objects.ObjectContext {
+    public partial class ChronoZoomEntities : global::System.Data.Objects.ObjectContext {
         private global::System.Data.Objects.ObjectSet<Prod_BibliographyView> _Prod_BibliographyView;
 
         private global::System.Data.Objects.ObjectSet<Prod_ContentItemView> _Prod_ContentItemView;
