@@ -1,7 +1,8 @@
 // Stand-in, not part of the data model: a Mono host workaround and the SQLite stand-in for SQL Server.
 // Mono's System.Data.Entity lacks its embedded schema resources; the EntityFramework package carries the same names.
 // The SQLite EF provider has no DateTimeOffset store type; this adds "datetimeoffset" to its manifest and
-// stores such values as round-trip ("o") text, read back as DateTimeOffset.
+// stores such values as text, the UTC instant ("o") then the offset in minutes, so that the text sorts by
+// instant, as SQL Server sorts datetimeoffset; they are read back as DateTimeOffset with their offset.
 using System;
 using System.Data.Common;
 using System.Data.Common.CommandTrees;
@@ -33,8 +34,11 @@ namespace UI {
                 SQLiteReadEventArgs e, string typeName, int index, object userData, out bool complete) {
             var args = e as SQLiteReadValueEventArgs;
             complete = args != null && args.MethodName == "GetValue" && !reader.IsDBNull(index);
-            if (complete)
-                args.Value.Value = DateTimeOffset.Parse(reader.GetString(index), CultureInfo.InvariantCulture);
+            if (complete) {
+                string[] parts = reader.GetString(index).Split(' ');
+                args.Value.Value = DateTimeOffset.Parse(parts[0], CultureInfo.InvariantCulture)
+                    .ToOffset(TimeSpan.FromMinutes(int.Parse(parts[1], CultureInfo.InvariantCulture)));
+            }
         }
     }
 
@@ -53,8 +57,11 @@ namespace UI {
                 : commandTree is DbUpdateCommandTree ? ((DbUpdateCommandTree)commandTree).SetClauses : null;
             foreach (DbSetClause clause in clauses ?? Enumerable.Empty<DbModificationClause>()) {
                 var constant = clause.Value as DbConstantExpression;
-                if (constant != null && constant.Value is DateTimeOffset)
-                    SetClauseValue.SetValue(clause, DbExpressionBuilder.Constant(((DateTimeOffset)constant.Value).ToString("o", CultureInfo.InvariantCulture)));
+                if (constant != null && constant.Value is DateTimeOffset) {
+                    var value = (DateTimeOffset)constant.Value;
+                    SetClauseValue.SetValue(clause, DbExpressionBuilder.Constant(string.Format(CultureInfo.InvariantCulture,
+                        "{0:o} {1}", value.UtcDateTime, (int)value.Offset.TotalMinutes)));
+                }
             }
             var manifest = providerManifest as OffsetManifest;
             return Inner.CreateCommandDefinition(manifest != null ? manifest.Inner : providerManifest, commandTree);

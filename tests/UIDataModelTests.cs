@@ -128,8 +128,12 @@ namespace Tests
         {
             using (var context = new ChronoZoomEntities())
             {
-                context.AddToProd_TimelineView(Timeline("Cosmos", true));
-                context.AddToProd_TimelineView(Timeline("Earth", false));
+                Prod_TimelineView cosmos = Timeline("Cosmos", true);
+                cosmos.FromContentDate = new DateTimeOffset(2012, 3, 4, 5, 0, 0, TimeSpan.FromHours(-7));
+                Prod_TimelineView earth = Timeline("Earth", false);
+                earth.FromContentDate = new DateTimeOffset(2012, 3, 4, 10, 0, 0, TimeSpan.Zero);
+                context.AddToProd_TimelineView(cosmos);
+                context.AddToProd_TimelineView(earth);
                 context.AddToStaging_TourView(Staging_TourView.CreateStaging_TourView(Guid.NewGuid(), "Tour", 3, Guid.NewGuid(), Guid.NewGuid()));
                 context.AddToAuth_ExhibitView(Auth_ExhibitView.CreateAuth_ExhibitView(Guid.NewGuid(), "Big Bang", Guid.NewGuid(), Guid.NewGuid(), 4));
                 context.SaveChanges();
@@ -137,6 +141,7 @@ namespace Tests
             using (var context = new ChronoZoomEntities())
             {
                 Assert.AreEqual(new[] { "Cosmos" }, context.Prod_TimelineView.Where(t => t.IsVisible == true).Select(t => t.Title).ToArray());
+                Assert.AreEqual(new[] { "Earth", "Cosmos" }, context.Prod_TimelineView.OrderBy(t => t.FromContentDate).Select(t => t.Title).ToArray());
                 Assert.AreEqual(3, context.Staging_TourView.Where(t => t.Name == "Tour").Select(t => t.UniqueID).Single());
                 Assert.IsFalse(context.Auth_ExhibitView.Any(e => e.Title == "Cosmos"));
             }
